@@ -8,7 +8,7 @@ class csharp_client
     {
         
         // Connects on construction, so a refused port throws here.
-        TcpClient connectionSocket = new TcpClient("127.0.0.1",port);
+        using TcpClient connectionSocket = new TcpClient("127.0.0.1",port);
         Console.WriteLine("Server invoked");
         NetworkStream netstream = connectionSocket.GetStream();
         StreamWriter userOutput = new StreamWriter(netstream);
